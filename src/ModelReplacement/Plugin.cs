@@ -7,7 +7,7 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 using ModelReplacement;
-using UnityEngine.Networking;
+using LeagueofStinkies;
 using Object = UnityEngine.Object;
 
 namespace ModelReplacement
@@ -15,8 +15,10 @@ namespace ModelReplacement
     /// <summary>
     /// The GUID in this attribute is also the Harmony instance id and appears in the load message,
     /// so changing it changes all three.
+    /// The version string here is a literal, so modVersion below is not what BepInEx reports;
+    /// change both together when bumping the release.
     /// </summary>
-    [BepInPlugin(modGUID, modName, "0.1.0")]
+    [BepInPlugin(modGUID, modName, "0.1.1")]
     [BepInDependency("meow.ModelReplacementAPI", BepInDependency.DependencyFlags.HardDependency)]
     [BepInDependency("x753.More_Suits", BepInDependency.DependencyFlags.HardDependency)]
 
@@ -24,7 +26,7 @@ namespace ModelReplacement
     {
         private const string modGUID = "nya.Torvotor.LeagueofStinkies";
         private const string modName = "League of Stinkies";
-        private const string modVersion = "0.1.0.0";
+        private const string modVersion = "0.1.1.0";
 
         /// <summary>
         /// The bundle must load before any suit is registered, because every replacement reads
@@ -45,22 +47,29 @@ namespace ModelReplacement
             
 
 
+            // Register alt suits with More_Suits
             // The first argument is the suit name this replacement is tied to, so it must match
             // that suit's name exactly.
-            ModelReplacementAPI.RegisterSuitModelReplacement("Heartsteel Aphelios", typeof(LeagueofStinkies.HeartsteelApheliosReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Streetdemon Brand", typeof(LeagueofStinkies.StreetdemonBrandReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Pentakevin", typeof(LeagueofStinkies.PentakevinReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Nadalie", typeof(LeagueofStinkies.LaIllNidaleeReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Astrofart", typeof(LeagueofStinkies.BardReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Deathsworn Katarina", typeof(LeagueofStinkies.DeathSwornKatReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Heartsteel Yone", typeof(LeagueofStinkies.HSYoneReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Kai'Sa", typeof(LeagueofStinkies.KaiSaReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Kindred", typeof(LeagueofStinkies.KindredReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("La Illusion Qiyana", typeof(LeagueofStinkies.LIQiyanaReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Oldsuo", typeof(LeagueofStinkies.OldsuoReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Soul Fighter Settward", typeof(LeagueofStinkies.SettwardReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Furyhorn Veigar", typeof(LeagueofStinkies.FuryhornVeigarReplacement));
-            ModelReplacementAPI.RegisterSuitModelReplacement("Alune", typeof(LeagueofStinkies.SBAluneReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Heartsteel Aphelios", typeof(HSAppleReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Streetdemon Brand", typeof(StreetdemonBrandReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Pentakevin", typeof(PentakevinReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Nadalie", typeof(LaIllNidaleeReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Chimidolly", typeof(LaIllNidaleeRubyReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Astrofart", typeof(BardReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Deathsworn Katarina", typeof(DeathSwornKatReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Heartsteel Yone", typeof(HSYoneneReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Kai'Sa", typeof(KaiSaReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Kindred", typeof(KindredReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("La Illusion Qiyana", typeof(LIQiyanaReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Oldsuo", typeof(OldsuoReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Soul Fighter Settward", typeof(SettwardReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Furyhorn Veigar", typeof(FuryhornVeigarReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Alune", typeof(SBAluneReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Dark Cosmic Jhin", typeof(DCJhinReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Cosmic Surge", typeof(CSJhinReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Yuumi", typeof(YuumiReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Bekko", typeof(CHZedReplacement));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Rat", typeof(TeemoReplacement));
 
 
 
@@ -74,37 +83,4 @@ namespace ModelReplacement
             Logger.LogInfo($"Plugin {modGUID} loaded.");
         }
     }
-
-    public static class Assets
-    {
-        // This is our assetbundle. It's basically like a zip file for all of our assets.
-        public static AssetBundle mainAssetBundle = null!;
-
-
-
-        private static string GetAssemblyName() => Assembly.GetExecutingAssembly().FullName.Split(',')[0];
-
-
-        // This function loads our assetbundle.
-        public static void PopulateAssets(string path)
-        {
-            // This guard stops a second call from reloading an already loaded bundle. If loading
-            // failed and returned null, a later call tries the file again.
-            if (mainAssetBundle == null)
-            {
-                mainAssetBundle = AssetBundle.LoadFromFile(Path.Combine(path, mainAssetBundleName));
-            }
-        }
-
-        /// <summary>
-        /// This is the bundle's file name with no extension. A static field initializer runs before
-        /// the class is first used, so declaring it below the method is fine.
-        /// </summary>
-        public static string mainAssetBundleName = "lolstinkies_assetbundle";
-    }
-
-
-
-
-
 }
