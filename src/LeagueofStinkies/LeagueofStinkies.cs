@@ -1,7 +1,7 @@
 using UnityEngine;
 using ModelReplacement;
 
-namespace LeagueofStinkies
+namespace LeagueofStinkies.Legacy
 {
     /// <summary>
     /// Assets here is ModelReplacement.Assets, brought in by the using directive. Each class hands
