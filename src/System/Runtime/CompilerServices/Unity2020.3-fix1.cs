@@ -25,8 +25,8 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte[] NullableFlags;
 
-        public NullableAttribute(byte a) { NullableFlags = new byte[] { a }; }
-        public NullableAttribute(byte[] a) { NullableFlags = a; }
+        public NullableAttribute(byte flag) { NullableFlags = new byte[] { flag }; }
+        public NullableAttribute(byte[] flags) { NullableFlags = flags; }
     }
 
     /// <summary>
@@ -37,7 +37,7 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte Flag;
 
-        public NullableContextAttribute(byte a) { Flag = a; }
+        public NullableContextAttribute(byte flag) { Flag = flag; }
     }
 }
 
